@@ -1,0 +1,19 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace HelpAssistant.RALTERIO
+{
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [XmlType(Namespace = "http://schemas.microsoft.com/developer/msbuild/2003", IncludeInSchema = false)]
+    public enum ItemsChoiceType1
+    {
+        ContentLayout,
+        Tokens,
+        Image,
+        None,
+        Folder,
+        Reference
+    }
+}

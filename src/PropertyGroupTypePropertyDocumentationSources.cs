@@ -1,0 +1,26 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace HelpAssistant.RALTERIO
+{
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://schemas.microsoft.com/developer/msbuild/2003")]
+    [DebuggerStepThrough]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [XmlRoot("DocumentationSources", Namespace = "http://schemas.microsoft.com/developer/msbuild/2003", IsNullable = false)]
+    public class PropertyGroupTypePropertyDocumentationSources
+    {
+        private PropertyGroupTypePropertyDocumentationSourcesDocumentationSource[] documentationSourceField;
+
+        [XmlElement("DocumentationSource")]
+        public PropertyGroupTypePropertyDocumentationSourcesDocumentationSource[] DocumentationSource
+        {
+            get { return documentationSourceField; }
+            set { documentationSourceField = value; }
+        }
+    }
+}

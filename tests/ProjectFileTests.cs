@@ -25,11 +25,6 @@ public class ProjectFileTests
         }
     }
 
-    static T RoundTrip<T>(string xml)
-    {
-        return Load<T>(Save(Load<T>(xml)));
-    }
-
     [Fact]
     public void LoadsPropertiesAndItemsUnderTheirElementNames()
     {
@@ -131,7 +126,7 @@ public class ProjectFileTests
     [Fact]
     public void KeepsChooseUsingTaskTargetAndExtensions()
     {
-        var project = RoundTrip<Project>("<Project xmlns='" + Ns + @"'>
+        var project = Load<Project>(Save(Load<Project>("<Project xmlns='" + Ns + @"'>
   <Choose>
     <When Condition='A'><PropertyGroup><Name>W</Name></PropertyGroup></When>
     <Otherwise><ItemGroup><Folder Include='o\' /></ItemGroup></Otherwise>
@@ -142,7 +137,7 @@ public class ProjectFileTests
     <Task Condition='B' ContinueOnError='true'><Output TaskParameter='P' PropertyName='Q' /></Task>
     <OnError ExecuteTargets='Fail' />
   </Target>
-</Project>");
+</Project>")));
 
         var choose = project.Choose.Single();
         Assert.Equal("A", choose.When.Single().Condition);

@@ -31,10 +31,10 @@ static class Program
         Console.WriteLine("DefaultTargets = " + project.DefaultTargets);
         Console.WriteLine("ToolsVersion = " + project.ToolsVersion);
         foreach (var group in Concat(project.PropertyGroup, project.PropertyGroup1))
-            for (int i = 0; i < group.Items.Length; i++)
+            for (int i = 0; i < OrEmpty(group.Items).Length; i++)
                 Console.WriteLine(group.ItemsElementName[i] + " = " + Describe(group.Items[i]));
         foreach (var group in Concat(project.ItemGroup, project.ItemGroup1))
-            for (int i = 0; i < group.Items.Length; i++)
+            for (int i = 0; i < OrEmpty(group.Items).Length; i++)
                 Console.WriteLine(group.ItemsElementName[i] + " " + group.Items[i].Include);
         foreach (var import in Concat(new[] { project.Import }, project.Import1).Where(x => x != null))
             Console.WriteLine("Import " + import.Project);
@@ -52,6 +52,12 @@ static class Program
         return (first ?? new T[0]).Concat(second ?? new T[0]).ToArray();
     }
 
+    // XmlSerializer leaves an array null when its element holds no entries.
+    static T[] OrEmpty<T>(T[] items)
+    {
+        return items ?? new T[0];
+    }
+
     static string Describe(object property)
     {
         var text = property as StringPropertyType;
@@ -59,13 +65,13 @@ static class Program
             return text.Value;
         var sources = property as PropertyGroupTypePropertyDocumentationSources;
         if (sources != null)
-            return string.Join(", ", sources.DocumentationSource.Select(s => s.sourceFile));
+            return string.Join(", ", OrEmpty(sources.DocumentationSource).Select(s => s.sourceFile));
         var summaries = property as PropertyGroupTypePropertyNamespaceSummaries;
         if (summaries != null)
-            return string.Join(", ", summaries.NamespaceSummaryItem.Select(s => s.name));
+            return string.Join(", ", OrEmpty(summaries.NamespaceSummaryItem).Select(s => s.name));
         var configurations = property as PropertyGroupTypePropertyComponentConfigurations;
         if (configurations != null)
-            return string.Join(", ", configurations.ComponentConfig.Select(c => c.id));
+            return string.Join(", ", OrEmpty(configurations.ComponentConfig).Select(c => c.id));
         return property as string;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 using HelpAssistant.RALTERIO;
@@ -150,6 +151,28 @@ public class ProjectFileTests
         Assert.Equal(new[] { "B", "true", "P", "Q" },
             new[] { task.Condition, task.ContinueOnError, task.Output.Single().TaskParameter, task.Output.Single().PropertyName });
         Assert.Equal("Fail", project.Target.OnError.Single().ExecuteTargets);
+    }
+
+    [Fact]
+    public void ExamplePrintsAProjectWithEmptyGroupsAndLists()
+    {
+        var path = Path.GetTempFileName();
+        File.WriteAllText(path, "<Project xmlns='" + Ns + "'><PropertyGroup Condition='false' /><ItemGroup /><PropertyGroup><Name>A</Name>"
+            + "<DocumentationSources /><NamespaceSummaries /><ComponentConfigurations /></PropertyGroup></Project>");
+        var console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            Assert.Equal(0, Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { new[] { path } }));
+        }
+        finally
+        {
+            Console.SetOut(console);
+            File.Delete(path);
+        }
+        Assert.Contains("Name = A" + Environment.NewLine + "DocumentationSources = " + Environment.NewLine
+            + "NamespaceSummaries = " + Environment.NewLine + "ComponentConfigurations = ", output.ToString());
     }
 
     [Theory]

@@ -49,7 +49,7 @@ static class Program
 
     static T[] Concat<T>(T[] first, T[] second)
     {
-        return (first ?? new T[0]).Concat(second ?? new T[0]).ToArray();
+        return OrEmpty(first).Concat(OrEmpty(second)).ToArray();
     }
 
     // XmlSerializer leaves an array null when its element holds no entries.
